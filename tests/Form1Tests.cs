@@ -41,6 +41,12 @@ public class Form1Tests : IDisposable
         Settle();
     }
 
+    private static void Click(Button button)
+    {
+        button.PerformClick();
+        Settle();
+    }
+
     private Color Pixel(int x, int y)
     {
         Point p = form.PointToScreen(new Point(x, y));
@@ -72,8 +78,7 @@ public class Form1Tests : IDisposable
     [Fact]
     public void Button1_DrawsTheBoxAndShowsItsVolume()
     {
-        form.Button1.PerformClick();
-        Settle();
+        Click(form.Button1);
 
         Assert.Equal(new[] { "a:  20", "b:  20", "c:  20", "V:  8000" }, Labels());
         AssertColor(Color.Blue, Pixel(100, 300));
@@ -83,8 +88,7 @@ public class Form1Tests : IDisposable
     [Fact]
     public void RightDragFromTheCorner_RedrawsTheBoxAtThePointer()
     {
-        form.Button1.PerformClick();
-        Settle();
+        Click(form.Button1);
 
         Move(MouseButtons.Left, 310, 410);
         Move(MouseButtons.Right, 320, 400);
@@ -102,12 +106,10 @@ public class Form1Tests : IDisposable
     [Fact]
     public void Button2_DrawsTheDiagonals()
     {
-        form.Button1.PerformClick();
-        Settle();
+        Click(form.Button1);
         Assert.NotEqual(Color.DarkGreen.ToArgb(), Pixel(200, 300).ToArgb());
 
-        form.Button2.PerformClick();
-        Settle();
+        Click(form.Button2);
 
         AssertColor(Color.DarkGreen, Pixel(200, 300));
         AssertColor(Color.DarkGreen, Pixel(150, 230));
@@ -116,11 +118,9 @@ public class Form1Tests : IDisposable
     [Fact]
     public void Button3_ClearsTheDrawing()
     {
-        form.Button1.PerformClick();
-        Settle();
+        Click(form.Button1);
 
-        form.Button3.PerformClick();
-        Settle();
+        Click(form.Button3);
 
         AssertColor(SystemColors.ButtonFace, Pixel(100, 300));
         AssertColor(SystemColors.ButtonFace, Pixel(350, 250));
