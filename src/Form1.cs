@@ -115,6 +115,8 @@ public partial class Form1
 
     private void Button2_Click(object sender, EventArgs e)
     {
+        if (gr is null)
+            return;
         l1 = p1.X;
         l2 = p1.Y;
         lx = Conversion.Int(p3.X - p1.X);

@@ -106,6 +106,7 @@ public class Form1Tests : IDisposable
     [Fact]
     public void Button2_DrawsTheDiagonals()
     {
+        Click(form.Button2);
         Click(form.Button1);
         Assert.NotEqual(Color.DarkGreen.ToArgb(), Pixel(200, 300).ToArgb());
 
