@@ -61,6 +61,8 @@ public partial class Form1
 
     public void draw_3D(MouseEventArgs e)
     {
+        if (gr is null)
+            return;
         l1 = p1.X;
         l2 = p1.Y;
         lx = Conversion.Int(p3.X - p1.X);
