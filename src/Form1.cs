@@ -29,6 +29,7 @@ public partial class Form1
 
     private void Button1_Click(object sender, EventArgs e)
     {
+        gr?.Dispose();
         gr = CreateGraphics();
         p1.X = 100;
         p1.Y = 200;
@@ -131,6 +132,7 @@ public partial class Form1
 
     private void Button3_Click(object sender, EventArgs e)
     {
-        CreateGraphics().Clear(Color.FromKnownColor(KnownColor.ButtonFace));
+        using (var g = CreateGraphics())
+            g.Clear(Color.FromKnownColor(KnownColor.ButtonFace));
     }
 }
