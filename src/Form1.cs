@@ -14,8 +14,6 @@ public partial class Form1
         InitializeComponent();
     }
 
-    private static System.Collections.ArrayList __ENCList = new System.Collections.ArrayList();
-
     private Graphics gr;
     private Pen pn = new Pen(Color.Orange, 1);
     private Pen pn_r = new Pen(Color.Red, 3);

@@ -4,8 +4,6 @@ namespace стереометрия.My
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
     {
-        private static global::System.Collections.ArrayList __ENCList = new global::System.Collections.ArrayList();
-
         [global::System.STAThreadAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
@@ -24,12 +22,6 @@ namespace стереометрия.My
         public MyApplication() : 
                 base(global::Microsoft.VisualBasic.ApplicationServices.AuthenticationMode.Windows)
         {
-            global::System.Collections.ArrayList objectList;
-            objectList = __ENCList;
-            lock (objectList)
-            {
-                __ENCList.Add(new global::System.WeakReference(this));
-            }
             this.IsSingleInstance = false;
             this.EnableVisualStyles = true;
             this.SaveMySettingsOnExit = true;
